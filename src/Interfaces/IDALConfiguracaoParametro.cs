@@ -1,0 +1,15 @@
+using SRDAL;
+using System.Collections;
+
+namespace CYRORIX.Interfaces
+{
+    public interface IDALConfiguracaoParametro : IDALStructure
+    {
+        ArrayList GetConfiguracaoParametrosByComandoID(int ComandoID, int ProtocoloID, int ListaID);
+        /// <summary>
+        /// A parameter is identified only by the full key of list, command, protocol and parameter
+        /// IDs.
+        /// </summary>
+        CYRORIX.ClassDefinition.IConfiguracaoParametro GetConfiguracaoParametroByID(int ListaID, int ComandoID, int ProtocoloID, int ParametroID);
+    }
+}

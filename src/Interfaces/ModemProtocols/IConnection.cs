@@ -1,0 +1,11 @@
+namespace CYRORIX.Interfaces.ModemProtocols
+{
+    /// <summary>
+    /// Connect reports success; Disconnect does not.
+    /// </summary>
+    public interface IConnection
+    {
+        bool Connect();
+        void Disconnect();
+    }
+}

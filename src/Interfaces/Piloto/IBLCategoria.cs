@@ -1,0 +1,13 @@
+using CYRORIX.ClassDefinition.Pilotos;
+using SRBL;
+
+namespace CYRORIX.Interfaces.Piloto
+{
+    /// <summary>
+    /// Business-layer contract for categories.
+    /// </summary>
+    public interface IBLCategoria : IBLStructure
+    {
+        ICategoria GetCategoriaByID(int categoriaID);
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections;
+
+using SRDAL;
+
+using CYRORIX.ClassDefinition.Rotas;
+
+namespace CYRORIX.Interfaces.Rotas
+{
+    /// <summary>
+    /// Infraction contract that extends the data-access structure; its members mirror the
+    /// data-access infraction contract.
+    /// </summary>
+    public interface IBLInfraccao : IDALStructure
+    {
+        ArrayList GetInfraccaoByProvaID(int ProvaID, int EtapaID);
+
+        /// <summary>
+        /// Infractions of one vehicle in one zone of a stage, filtered by infraction type.
+        /// </summary>
+        ArrayList GetInfraccoesByZonaParticipante(int ProvaID, int EtapaID, int ZonaID, int VeiculoID, int tipoInfraccao);
+
+        /// <summary>
+        /// Stores the listed infractions under one event, stage, vehicle and type in a single call.
+        /// </summary>
+        void BulkInsert(int ProvaID, int EtapaID, int VeiculoID, int TipoInfraccaoID, ArrayList ListaInfraccoes);
+
+        /// <summary>
+        /// Entries that have infractions in the given zone of the stage.
+        /// </summary>
+        ArrayList GetParticipacaoProvaComInfraccoes(int ProvaID, int EtapaID, int ZonaID);
+        ArrayList GetInfraccaoByProvaIDAndTipoInfraccaoID(int ProvaID, int EtapaID, int TipoInfraccaoID);
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections;
+
+using SRDAL;
+
+using CYRORIX.ClassDefinition.Rotas;
+
+namespace CYRORIX.Interfaces.Rotas
+{
+    /// <summary>
+    /// Data-access contract for the main route of one stage of an event.
+    /// </summary>
+    public interface IDALRota : IDALStructure
+    {
+        ArrayList GetRotaMainByProvaID(int ProvaID, int EtapaID);
+
+        /// <summary>
+        /// Route points between two positions, used to cut out a zone's stretch.
+        /// </summary>
+        ArrayList GetRotaMainByPosicoesZona(int ProvaID, int EtapaID, int posIni, int posFim);
+
+        void BulkInsert(int ProvaID, int EtapaID, ArrayList objs);
+    }
+}
