@@ -5,7 +5,7 @@ namespace CYRORIX.Events
     /// <summary>
     /// Carries a command received from a device.
     /// </summary>
-    public class CommandReceivedEventArgs : EventArgs
+    public partial class CommandReceivedEventArgs : EventArgs
     {
         #region Fields
         #region Private Fields

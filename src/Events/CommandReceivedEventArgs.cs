@@ -5,36 +5,22 @@ namespace CYRORIX.Events
 	/// <summary>
 	/// Summary description for CommandReceivedEventArgs.
 	/// </summary>
-	public class CommandReceivedEventArgs : System.EventArgs
+	public partial class CommandReceivedEventArgs : System.EventArgs
 	{
-		/// <summary>
-		/// Carries the raw command text received; the setter lets a handler replace it.
-		/// </summary>
-		private String pReceived;
-
         /// <summary>
-        /// 
+        /// Carries the raw command text received, the same text as Command; the setter lets a
+        /// handler replace it.
         /// </summary>
 		public String Comando
 		{
 			get
 			{
-				return pReceived;
+				return pCommand;
 			}
 			set
 			{
-				pReceived = value;
+				pCommand = value;
 			}
-		}
-
-        /// <summary>
-        /// 
-        /// </summary>
-        /// <param name="cmd"></param>
-		public CommandReceivedEventArgs(String cmd)
-		{
-			// The string is stored as given; null is accepted.
-			pReceived = cmd;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace CYRORIX.Events
     /// <summary>
     /// Carries a command sent to a device.
     /// </summary>
-    public class CommandSentEventArgs : EventArgs
+    public partial class CommandSentEventArgs : EventArgs
     {
         #region Private Fields
         private string pCommand;

@@ -1,6 +1,7 @@
 namespace CYRORIX.ClassDefinition.SMS
 {
 	using System;
+	using CYRORIX.ClassDefinition.SMS.Helpers;
 
 	/// <summary>
 	/// Used for representing an incoming message

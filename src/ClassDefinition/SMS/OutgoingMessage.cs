@@ -346,7 +346,7 @@ namespace CYRORIX.ClassDefinition.SMS
                 sar[i] = sar8[i];					
             bits = new BitArray(sar.Length * 8);
             bitLength = 0;
-            for(i = 0; i < text.Length; i ++)
+            for(i = 0; i < len; i ++)
                 for(j = 0; j < 7; j++)
                 {
                     bitLength = i * 7 + j;

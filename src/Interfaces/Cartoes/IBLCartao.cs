@@ -1,5 +1,4 @@
 using CYRORIX.ClassDefinition.Cartoes;
-using SafetyRally.Utils;
 using SRBL;
 
 namespace CYRORIX.Interfaces.Cartoes

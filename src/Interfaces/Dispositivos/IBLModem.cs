@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using CYRORIX.ClassDefinition.Dispositivos;
-using SafetyRally.Utils;
 using SafetyRally.Logger;
-using CYRORIX.Common.Config;
-using CYRORIX.Database;
 using SRBL;
 using CYRORIX.ClassDefinition.Cartoes;
 using CYRORIX.ClassDefinition.Provas;

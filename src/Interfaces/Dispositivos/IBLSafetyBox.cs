@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CYRORIX.ClassDefinition.Dispositivos;
-using SafetyRally.Utils;
 using System.Collections;
 using SRBL;
 using CYRORIX.ClassDefinition.Cartoes;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using CYRORIX.ClassDefinition.Dispositivos;
-using SafetyRally.Utils;
 using SafetyRally.Logger;
-using CYRORIX.Database;
 using SRDAL;
 using CYRORIX.ClassDefinition.Cartoes;
 using CYRORIX.ClassDefinition.Provas;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CYRORIX.ClassDefinition.Dispositivos;
-using SafetyRally.Utils;
 using System.Collections;
 using SRDAL;
 using CYRORIX.ClassDefinition.Cartoes;

@@ -1,6 +1,5 @@
 using CYRORIX.Interfaces.SafetyProtocols;
 using CYRORIX.Events;
-using SafetyRally.Utils;
 using SafetyRally.Logger;
 
 namespace CYRORIX.Interfaces.Engine

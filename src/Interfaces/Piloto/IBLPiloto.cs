@@ -1,4 +1,3 @@
-using SafetyRally.Utils;
 using CYRORIX.ClassDefinition.Pilotos;
 using System.Collections;
 using SRBL;

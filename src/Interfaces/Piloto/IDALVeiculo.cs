@@ -1,5 +1,4 @@
 using CYRORIX.ClassDefinition.Pilotos;
-using SafetyRally.Utils;
 using System.Collections;
 using SRDAL;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CYRORIX.Database;
-using SafetyRally.Utils;
 
 namespace CYRORIX.Interfaces.Engine.Anomalias
 {
