@@ -29,15 +29,17 @@ namespace CYRORIX.ClassDefinition.Dispositivos
         #region ICloneable Members
 
         /// <summary>
-        /// Copies the base fields and the protocol. A new field needs adding both to the
-        /// constructor and to this call.
+        /// Copies the base fields and the protocol, then Activo, which no constructor takes. A new
+        /// field needs adding both to the constructor and to this call.
         /// </summary>
         public override object Clone()
         {
-            return new DataLogger(this.PK_ID,
+            DataLogger novo = new DataLogger(this.PK_ID,
                                                                 this.Designacao,
                                                                 this.MarcaID, 
                                                                 this.protocoloID);
+            novo.Activo = this.Activo;
+            return novo;
         }
 
         #endregion

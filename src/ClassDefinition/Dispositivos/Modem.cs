@@ -69,9 +69,10 @@ namespace CYRORIX.ClassDefinition.Dispositivos
                                                             this.imei,
                                                             this.baudrate,
                                                             this.handler);
-            // No constructor takes the COM port, so Clone must copy it here or the copy would lose
-            // it.
+            // No constructor takes the COM port or Activo, so Clone must copy them here or the copy
+            // would lose them.
             newModem.portaCom  = this.portaCom;
+            newModem.Activo = this.Activo;
             return newModem;
         }
 

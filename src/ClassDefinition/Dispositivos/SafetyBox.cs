@@ -67,12 +67,12 @@ namespace CYRORIX.ClassDefinition.Dispositivos
         #region ICloneable Members
 
         /// <summary>
-        /// Passes all nine fields through the full constructor. A field added to SafetyBox must be
-        /// added here too, or clones lose it.
+        /// Passes all nine fields through the full constructor, then copies Activo, which no
+        /// constructor takes. A field added to SafetyBox must be added here too, or clones lose it.
         /// </summary>
         public override object Clone()
         {
-            return new SafetyBox(this.PK_ID,
+            SafetyBox novo = new SafetyBox(this.PK_ID,
                                                                     this.Designacao,
                                                                     this.MarcaID,
                                                                     this.password,
@@ -81,6 +81,8 @@ namespace CYRORIX.ClassDefinition.Dispositivos
                                                                     this.m_UnitID,
                                                                     this.m_ApagarPosicoes,
                                                 this.mBaudrate);
+            novo.Activo = this.Activo;
+            return novo;
         }
 
         #endregion

@@ -120,9 +120,12 @@ namespace CYRORIX.ClassDefinition.Recibos
         /// <returns></returns>
         public object Clone()
         {
-            // Clone copies only the constructor arguments, so Data, DataEntrega and DataRecepcao
-            // come back as DateTime.MinValue on the copy, not the original's dates.
-            return new Cheque(ChequeID, Numero, BancoID, Valor, m_Titular, Obs);
+            Cheque novo = new Cheque(ChequeID, Numero, BancoID, Valor, m_Titular, Obs);
+            // No constructor takes the three dates, so Clone copies them here.
+            novo.m_Data = m_Data;
+            novo.m_DataEntrega = m_DataEntrega;
+            novo.m_DataRecepcao = m_DataRecepcao;
+            return novo;
         } 
 
         #endregion
