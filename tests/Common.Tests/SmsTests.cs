@@ -17,7 +17,12 @@ namespace CYRORIX.Tests
         /// </summary>
         private static IncomingMessage Entregue(string submit, string primeiroOcteto)
         {
-            return new IncomingMessage("00" + primeiroOcteto + "0B916407281553F80000" + pData + submit.Substring(28), 1, "SM");
+            return Entregue(submit, primeiroOcteto, "00");
+        }
+
+        private static IncomingMessage Entregue(string submit, string primeiroOcteto, string dcs)
+        {
+            return new IncomingMessage("00" + primeiroOcteto + "0B916407281553F800" + dcs + pData + submit.Substring(28), 1, "SM");
         }
 
         [Fact]
@@ -26,6 +31,7 @@ namespace CYRORIX.Tests
             OutgoingMessage m = new OutgoingMessage("+46708251358", "hellohello");
             m.ValidityPeriod = 96;
             Assert.Equal("0011000B916407281553F80000AA0AE8329BFD4697D9EC37", m.GetPDU("", 0, 0));
+            Assert.Equal("0011000B916407281553F80000FF0000", new OutgoingMessage("+46708251358", "").GetPDU("", 0, 0));
         }
 
         [Fact]
@@ -81,11 +87,12 @@ namespace CYRORIX.Tests
             string junto = "";
             for (int p = 1; p <= 3; p++)
             {
-                string pdu = m.GetPDU("", 7, p);
+                // Reference 0xB001 puts the escape septet 0x1B among the header's septets.
+                string pdu = m.GetPDU("", 0xB001, p);
                 Assert.StartsWith("0051", pdu);
-                Assert.Equal(udl[p - 1] + "0608040007" + "03" + p.ToString("X2"), pdu.Substring(28, 16));
+                Assert.Equal(udl[p - 1] + "060804B001" + "03" + p.ToString("X2"), pdu.Substring(28, 16));
                 IncomingMessage parte = Entregue(pdu, "44");
-                Assert.Equal(new[] { 7, 3, p }, new[] { parte.MpRefNo, parte.MpMaxNo, parte.MpSeqNo });
+                Assert.Equal(new[] { 0xB001, 3, p }, new[] { parte.MpRefNo, parte.MpMaxNo, parte.MpSeqNo });
                 junto += parte.Text;
             }
             Assert.Equal(texto, junto);
@@ -99,6 +106,43 @@ namespace CYRORIX.Tests
             string pdu = m.GetPDU("", 0, 0);
             Assert.Equal("24", pdu.Substring(28, 2)); // 36 septets: 7 escaped characters take two
             Assert.Equal(texto, Entregue(pdu, "04").Text);
+
+            // 150 characters but 170 septets: two parts, split by septets.
+            texto = new string('a', 130) + new string('€', 20);
+            m = new OutgoingMessage("+46708251358", texto);
+            Assert.True(m.IsBig());
+            Assert.Equal(2, m.GetNoOfParts());
+            Assert.Equal("9E", m.GetPDU("", 1, 1).Substring(28, 2));
+            Assert.Equal(texto, Entregue(m.GetPDU("", 1, 1), "44").Text + Entregue(m.GetPDU("", 1, 2), "44").Text);
+        }
+
+        [Theory]
+        [InlineData(Message.MESSAGE_ENCODING_7BIT, 151, "00")]
+        [InlineData(Message.MESSAGE_ENCODING_8BIT, 138, "04")]
+        [InlineData(Message.MESSAGE_ENCODING_UNICODE, 68, "08")]
+        public void DivideMensagemComPortas(int codificacao, int tamanho, string dcs)
+        {
+            // Fits one SMS without ports, but not beside the port header.
+            string texto = new string('a', tamanho - 3) + "[b]";
+            OutgoingMessage m = new OutgoingMessage("+46708251358", texto);
+            m.MessageEncoding = codificacao;
+            m.DstPort = 0x1234;
+            m.SrcPort = 0x10;
+            Assert.True(m.IsBig());
+            Assert.Equal(2, m.GetNoOfParts());
+            string junto = "";
+            for (int p = 1; p <= 2; p++)
+            {
+                string pdu = m.GetPDU("", 9, p);
+                Assert.Equal("0C05041234001008040009" + "02" + p.ToString("X2"), pdu.Substring(30, 26));
+                int udl = Convert.ToInt32(pdu.Substring(28, 2), 16), octetos = (pdu.Length - 30) / 2;
+                Assert.Equal(dcs == "00" ? (udl * 7 + 7) / 8 : udl, octetos);
+                Assert.True(octetos <= 140);
+                IncomingMessage parte = Entregue(pdu, "44", dcs);
+                Assert.Equal(new[] { 9, 2, p }, new[] { parte.MpRefNo, parte.MpMaxNo, parte.MpSeqNo });
+                junto += parte.Text;
+            }
+            Assert.Equal(texto, junto);
         }
 
         [Fact]
@@ -126,6 +170,12 @@ namespace CYRORIX.Tests
             Assert.Equal("Info", m.Originator);
             Assert.Equal("Hi", m.Text);
             Assert.Equal(new[] { 42, 2, 1 }, new[] { m.MpRefNo, m.MpMaxNo, m.MpSeqNo });
+
+            // Headers of 11 (0B) and 6 octets whose first element is the port element 05.
+            m = new IncomingMessage(pSmscGsm + "44" + pRemetente + "0004" + pData + "0E" + "0B05040B8423F00003050201" + "4142", 4, "SM");
+            Assert.Equal("AB", m.Text);
+            Assert.Equal(new[] { 5, 2, 1 }, new[] { m.MpRefNo, m.MpMaxNo, m.MpSeqNo });
+            Assert.Equal("AB", new IncomingMessage(pSmscGsm + "44" + pRemetente + "0004" + pData + "09" + "0605040B8423F0" + "4142", 4, "SM").Text);
         }
 
         [Fact]

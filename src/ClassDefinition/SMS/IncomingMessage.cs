@@ -157,30 +157,33 @@ namespace CYRORIX.ClassDefinition.SMS
 
 			if (udhi)
 			{
-				// This reads the UDH length octet as decimal, not hex, so values above 9 differ
-				// from their hex meaning.
-				udlSize = System.Int16.Parse (pdu.Substring (crap + 2, 2));
+				udlSize = System.Int16.Parse (pdu.Substring (crap + 2, 2), System.Globalization.NumberStyles.HexNumber);
 				udh = pdu.Substring(crap + 2 + 2, (udlSize * 2));
-				// IE 00 is the concatenation element with an 8-bit reference: the reference is at
-				// characters 4-5, the total parts at 6-7 and the sequence number at 8-9.
-				if (udh.Substring (0,2).Equals ("00"))
+				// The header is its length octet and udlSize octets: udlSize + udhOffset hex
+				// characters.
+				udhOffset = udlSize + 2;
+				// Each element is an identifier octet, a length octet and that many octets, so the
+				// concatenation element may follow another, such as the port element 05.
+				for (int ie = 0; ie < udh.Length; ie += 4 + 2 * System.Int16.Parse(udh.Substring(ie + 2, 2), System.Globalization.NumberStyles.HexNumber))
 				{
-					MpRefNo = System.Int16.Parse(udh.Substring(4,2), System.Globalization.NumberStyles.HexNumber);
-					MpMaxNo = System.Int16.Parse(udh.Substring(6,2), System.Globalization.NumberStyles.HexNumber);
-					MpSeqNo = System.Int16.Parse(udh.Substring(8,2), System.Globalization.NumberStyles.HexNumber);
+					// IE 00 is the concatenation element with an 8-bit reference: the reference is at
+					// characters 4-5 of the element, the total parts at 6-7 and the sequence number at
+					// 8-9.
+					if (udh.Substring (ie,2).Equals ("00"))
+					{
+						MpRefNo = System.Int16.Parse(udh.Substring(ie + 4,2), System.Globalization.NumberStyles.HexNumber);
+						MpMaxNo = System.Int16.Parse(udh.Substring(ie + 6,2), System.Globalization.NumberStyles.HexNumber);
+						MpSeqNo = System.Int16.Parse(udh.Substring(ie + 8,2), System.Globalization.NumberStyles.HexNumber);
+					}
 
-					udhOffset = 7;
-				}
-
-				// IE 08 is the concatenation element with a 16-bit reference, so the fields after
-				// it shift by two characters.
-				if (udh.Substring (0,2).Equals ("08"))
-				{
-					MpRefNo = System.Int16.Parse(udh.Substring(4,4), System.Globalization.NumberStyles.HexNumber);
-					MpMaxNo = System.Int16.Parse(udh.Substring(8,2), System.Globalization.NumberStyles.HexNumber);
-					MpSeqNo = System.Int16.Parse(udh.Substring(10,2), System.Globalization.NumberStyles.HexNumber);
-
-					udhOffset = 8;
+					// IE 08 is the concatenation element with a 16-bit reference, so the fields after
+					// it shift by two characters.
+					if (udh.Substring (ie,2).Equals ("08"))
+					{
+						MpRefNo = System.Int32.Parse(udh.Substring(ie + 4,4), System.Globalization.NumberStyles.HexNumber);
+						MpMaxNo = System.Int16.Parse(udh.Substring(ie + 8,2), System.Globalization.NumberStyles.HexNumber);
+						MpSeqNo = System.Int16.Parse(udh.Substring(ie + 10,2), System.Globalization.NumberStyles.HexNumber);
+					}
 				}
 			}
 			else
@@ -196,8 +199,10 @@ namespace CYRORIX.ClassDefinition.SMS
 				{
 					MessageEncoding = 1;
 					// The septet unpacking starts right after the UDL octet, so the header is
-					// unpacked as septets too and cut off by character count below.
+					// unpacked as septets too and cut off before the alphabet mapping: its
+					// udlSize + 1 octets, with the fill bits, take whole septets.
 					aux = PduToText (pdu.Substring (crap+2)); 
+					if (udhi) aux = aux.Substring (((udlSize + 1) * 8 + 6) / 7);
 
 					// because of greek alphabet
 					byte[] rawBuffer = new byte[aux.Length];
@@ -205,10 +210,7 @@ namespace CYRORIX.ClassDefinition.SMS
 						rawBuffer[i] = (byte)aux[i];
 
 					aux = GSMAlphabet.BytesToString(rawBuffer);
-					if (udhi)
-						content = aux.Substring (udlSize+2);
-					else
-						content = aux;
+					content = aux;
 					break;
 				}
 				case 4: // 8bit

@@ -12,21 +12,28 @@ namespace CYRORIX.ClassDefinition.SMS
 	    private const int MP_7B_SIZE = 151; // 160 - (9 = message header (7 bytes) + user data length (1 bytes) + MP reference (1 byte))
 	    private const int MP_8B_SIZE = 133; // 140 - (7 = message header (5 bytes) + user data length (1 bytes) + MP reference (1 byte))
 	    private const int MP_UCS2_SIZE = 65; // 70 - (7 = message header (5 bytes) + user data length (1 bytes) + MP reference (1 byte))
+	    // With both ports set the port element (6 octets) shares the header: 7 septets, 6 octets or
+	    // 3 UCS2 characters less.
+	    private const int MP_PORTS_7B_SIZE = 144;
+	    private const int MP_PORTS_8B_SIZE = 127;
+	    private const int MP_PORTS_UCS2_SIZE = 62;
         
 		public OutgoingMessage() : base(TYPE_OUTGOING, DateTime.Now, null, null, null, -1, null) {}
 
 		public OutgoingMessage(string recipient, string text) : base(TYPE_OUTGOING, DateTime.Now, null, recipient, text, -1, null) {}
 
         /// <summary>
-        /// An encoding outside the three constants throws OopsException.
+        /// An encoding outside the three constants throws OopsException. 7-bit counts septets, two
+        /// for a character of the extension table; a port header takes 7 of the 140 octets.
         /// </summary>
         public bool IsBig()
         {
+            bool ports = this.SrcPort != -1 && this.DstPort != -1;
             switch (this.MessageEncoding)
             {
-                case Message.MESSAGE_ENCODING_7BIT: return this.Text.Length > 160 ? true : false;
-                case Message.MESSAGE_ENCODING_8BIT: return this.Text.Length > 140 ? true : false;
-                case Message.MESSAGE_ENCODING_UNICODE: return this.Text.Length > 70 ? true : false;
+                case Message.MESSAGE_ENCODING_7BIT: return Helpers.GSMAlphabet.StringToBytes(this.Text, new byte[this.Text.Length * 2]) > (ports ? 152 : 160) ? true : false;
+                case Message.MESSAGE_ENCODING_8BIT: return this.Text.Length > (ports ? 133 : 140) ? true : false;
+                case Message.MESSAGE_ENCODING_UNICODE: return this.Text.Length > (ports ? 66 : 70) ? true : false;
             }
             throw new OopsException();
         }
@@ -36,13 +43,14 @@ namespace CYRORIX.ClassDefinition.SMS
             int noOfParts = 0, mpSize = 0;
             switch (this.MessageEncoding)
             {
-                case Message.MESSAGE_ENCODING_7BIT: mpSize = MP_7B_SIZE; break;
-                case Message.MESSAGE_ENCODING_8BIT: mpSize = MP_8B_SIZE; break;
-                case Message.MESSAGE_ENCODING_UNICODE: mpSize = MP_UCS2_SIZE; break;
+                case Message.MESSAGE_ENCODING_7BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
+                case Message.MESSAGE_ENCODING_8BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
+                case Message.MESSAGE_ENCODING_UNICODE: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
             }
 
-            // Ceiling division: 400 characters at 7-bit give 400 / 151 = 2 remainder 98, so 3
-            // parts.
+            // 7-bit parts are counted in septets. Otherwise a ceiling division: 400 characters at
+            // 8-bit give 400 / 133 = 3 remainder 1, so 4 parts.
+            if (this.MessageEncoding == Message.MESSAGE_ENCODING_7BIT) return this.Split7Bit(this.Text, mpSize).Count;
             noOfParts = this.Text.Length / mpSize;
             if (noOfParts * mpSize < this.Text.Length) noOfParts++;
             return noOfParts;
@@ -59,11 +67,12 @@ namespace CYRORIX.ClassDefinition.SMS
                 int mpSize = 0;
                 switch (this.MessageEncoding)
                 {
-                    case Message.MESSAGE_ENCODING_7BIT: mpSize = MP_7B_SIZE; break;
-                    case Message.MESSAGE_ENCODING_8BIT: mpSize = MP_8B_SIZE; break;
-                    case Message.MESSAGE_ENCODING_UNICODE: mpSize = MP_UCS2_SIZE; break;
+                    case Message.MESSAGE_ENCODING_7BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
+                    case Message.MESSAGE_ENCODING_8BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
+                    case Message.MESSAGE_ENCODING_UNICODE: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
                 }
-                // The last part takes the rest: part 3 of a 400-character text holds 98.
+                if (this.MessageEncoding == Message.MESSAGE_ENCODING_7BIT) return this.Split7Bit(txt, mpSize)[partNo - 1];
+                // The last part takes the rest: part 4 of a 400-character 8-bit text holds 1.
                 if (mpSize * (partNo - 1) + mpSize > txt.Length)
                     partTxt = txt.Substring(mpSize * (partNo - 1));
                 else
@@ -171,8 +180,9 @@ namespace CYRORIX.ClassDefinition.SMS
             if (this.IsBig())
             {
                 // Element 08 (concatenation with a 16-bit reference): reference, total parts, then
-                // part number.
-                udh = "060804";
+                // part number. With ports set it follows the port element in one header of 12
+                // octets.
+                udh = (udh.Length == 0 ? "06" : "0C" + udh.Substring(2)) + "0804";
                 tmp = mpRefNo.ToString("X");
                 while (tmp.Length < 4) tmp = "0" + tmp;
                 udh += tmp;
@@ -189,21 +199,22 @@ namespace CYRORIX.ClassDefinition.SMS
             {
                 case Message.MESSAGE_ENCODING_7BIT:
                     // The 7-bit length counts septets, so it uses the count from
-                    // GSMAlphabet.StringToBytes, not Text.Length.
-                    tmp = this.TextToPDU(this.GetPart(this.Text, partNo));
+                    // GSMAlphabet.StringToBytes, not Text.Length. The header takes i whole
+                    // septets: 7 octets are 56 bits, exactly 8 septets, while 13 octets take 15,
+                    // the text starting after one fill bit.
+                    i = (udh.Length * 4 + 6) / 7;
+                    tmp = this.TextToPDU(this.GetPart(this.Text, partNo), i * 7 - udh.Length * 4);
                     l = Helpers.GSMAlphabet.StringToBytes(this.GetPart(this.Text, partNo), new byte[400]);
                     if (this.SrcPort != -1 && this.DstPort != -1)
                     {
-                        // The 7-octet header is 56 bits, exactly 8 septets, so no fill bits are
-                        // needed before the text.
-                        int tmp0 = (l + 8);
+                        int tmp0 = (l + i);
                         tmp1 = tmp0.ToString("X");
                     }
                     else
                     {
                         if (this.IsBig())
                         {
-                            int tmp0 = (l + 8);
+                            int tmp0 = (l + i);
                             tmp1 = tmp0.ToString("X");
                         }
                         else
@@ -228,15 +239,15 @@ namespace CYRORIX.ClassDefinition.SMS
                     }
                     if (this.SrcPort != -1 && this.DstPort != -1)
                     {
-                        // 8-bit and UCS2 lengths count octets, 7 of them for the header.
-                        int tmp0 = (tmp.Length + 7);
+                        // 8-bit and UCS2 lengths count octets, 7 or 13 of them for the header.
+                        int tmp0 = (tmp.Length + udh.Length / 2);
                         tmp = tmp0.ToString("X");
                     }
                     else
                     {
                         if (this.IsBig())
                         {
-                            int tmp0 = (tmp.Length + 7);
+                            int tmp0 = (tmp.Length + udh.Length / 2);
                             tmp = tmp0.ToString("X");
                         }
                         else
@@ -265,14 +276,14 @@ namespace CYRORIX.ClassDefinition.SMS
                     }
                     if (this.SrcPort != -1 && this.DstPort != -1)
                     {
-                        int tmp0 = ((tmp.Length * 2) + 7);
+                        int tmp0 = ((tmp.Length * 2) + udh.Length / 2);
                         tmp = tmp0.ToString("X");
                     }
                     else
                     {
                         if (this.IsBig())
                         {
-                            int tmp0 = ((tmp.Length * 2) + 7);
+                            int tmp0 = ((tmp.Length * 2) + udh.Length / 2);
                             tmp = tmp0.ToString("X");
                         }
                         else
@@ -332,9 +343,10 @@ namespace CYRORIX.ClassDefinition.SMS
         }
 
         /// <summary>
-        /// Packs the GSM 7-bit bytes into septets, least significant bit first.
+        /// Packs the GSM 7-bit bytes into septets, least significant bit first, after fillBits zero
+        /// bits.
         /// </summary>
-        private string TextToPDU(string text)
+        private string TextToPDU(string text, int fillBits)
         {
             string str, tmp;
             byte[] sar, sar8 = new byte[400];
@@ -344,20 +356,21 @@ namespace CYRORIX.ClassDefinition.SMS
             sar = new byte[len];
             for (i = 0; i < len; i++)
                 sar[i] = sar8[i];					
-            bits = new BitArray(sar.Length * 8);
+            // One octet more than the septets need holds the fill bits, and lets an empty text
+            // pack to one zero octet.
+            bits = new BitArray((sar.Length + 1) * 8);
             bitLength = 0;
             for(i = 0; i < len; i ++)
                 for(j = 0; j < 7; j++)
                 {
-                    bitLength = i * 7 + j;
+                    bitLength = fillBits + i * 7 + j;
                     if((sar[i] & 1 << j) != 0)
                         bits.Set(bitLength, true);
                 }
             bitLength ++;		
             int sarBytesLength;
-            // bitLength is a multiple of 7, so it divides by 8 only when it divides by 56. This
-            // rounds up: 70 bits give 9 octets.
-            if (((bitLength / 56) * 56) != bitLength)
+            // This rounds up to whole octets: 70 bits give 9 octets.
+            if (((bitLength / 8) * 8) != bitLength)
                 sarBytesLength = (bitLength / 8) + 1;
             else
                 sarBytesLength = (bitLength / 8);				
@@ -383,6 +396,30 @@ namespace CYRORIX.ClassDefinition.SMS
                 str += tmp;
             }
 			return str;
+        }
+
+        /// <summary>
+        /// Splits a 7-bit text into parts of at most mpSize septets, keeping the two septets of an
+        /// extension table character in one part.
+        /// </summary>
+        private System.Collections.Generic.List<string> Split7Bit(string txt, int mpSize)
+        {
+            System.Collections.Generic.List<string> parts = new System.Collections.Generic.List<string>();
+            byte[] buffer = new byte[2];
+            int start = 0, septets = 0, n;
+            for (int i = 0; i < txt.Length; i++)
+            {
+                n = Helpers.GSMAlphabet.StringToBytes(txt.Substring(i, 1), buffer);
+                if (septets + n > mpSize)
+                {
+                    parts.Add(txt.Substring(start, i - start));
+                    start = i;
+                    septets = 0;
+                }
+                septets += n;
+            }
+            parts.Add(txt.Substring(start));
+            return parts;
         }
 
 		#endregion
