@@ -41,11 +41,12 @@ namespace CYRORIX.ClassDefinition.SMS
         public int GetNoOfParts()
         {
             int noOfParts = 0, mpSize = 0;
+            bool ports = this.SrcPort != -1 && this.DstPort != -1;
             switch (this.MessageEncoding)
             {
-                case Message.MESSAGE_ENCODING_7BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
-                case Message.MESSAGE_ENCODING_8BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
-                case Message.MESSAGE_ENCODING_UNICODE: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
+                case Message.MESSAGE_ENCODING_7BIT: mpSize = ports ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
+                case Message.MESSAGE_ENCODING_8BIT: mpSize = ports ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
+                case Message.MESSAGE_ENCODING_UNICODE: mpSize = ports ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
             }
 
             // 7-bit parts are counted in septets. Otherwise a ceiling division: 400 characters at
@@ -65,11 +66,12 @@ namespace CYRORIX.ClassDefinition.SMS
             if (partNo != 0)
             {
                 int mpSize = 0;
+                bool ports = this.SrcPort != -1 && this.DstPort != -1;
                 switch (this.MessageEncoding)
                 {
-                    case Message.MESSAGE_ENCODING_7BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
-                    case Message.MESSAGE_ENCODING_8BIT: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
-                    case Message.MESSAGE_ENCODING_UNICODE: mpSize = this.SrcPort != -1 && this.DstPort != -1 ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
+                    case Message.MESSAGE_ENCODING_7BIT: mpSize = ports ? MP_PORTS_7B_SIZE : MP_7B_SIZE; break;
+                    case Message.MESSAGE_ENCODING_8BIT: mpSize = ports ? MP_PORTS_8B_SIZE : MP_8B_SIZE; break;
+                    case Message.MESSAGE_ENCODING_UNICODE: mpSize = ports ? MP_PORTS_UCS2_SIZE : MP_UCS2_SIZE; break;
                 }
                 if (this.MessageEncoding == Message.MESSAGE_ENCODING_7BIT) return this.Split7Bit(txt, mpSize)[partNo - 1];
                 // The last part takes the rest: part 4 of a 400-character 8-bit text holds 1.
